@@ -1,0 +1,11 @@
+using SOS.Client.Core.EventBus;
+
+namespace DorbeVex.Common.Events
+{
+	/// <summary>
+	/// Event whose payload is a string and a long.
+	/// </summary>
+	public class DatabaseUploadStarted : Event<string, long>
+	{
+	}
+}

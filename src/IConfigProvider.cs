@@ -1,0 +1,13 @@
+namespace DorbeVex.Common
+{
+    /// <summary>
+    /// Supplies the client Config.
+    /// </summary>
+    public interface IConfigProvider
+    {
+        /// <summary>
+        /// Loads the config.
+        /// </summary>
+        Config LoadConfig();
+    }
+}

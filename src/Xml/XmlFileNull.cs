@@ -1,0 +1,38 @@
+namespace DorbeVex.Common.Xml
+{
+	using VALSAFEN.SharedContext.Logging;
+
+	/// <summary>
+	/// Represent a null object that fulfill all the methods and can be use instead of 
+	/// <see cref="XmlFile"/> to avoid conds everywhere.
+	/// </summary>
+	public class XmlFileNull : XmlFile
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="XmlFileNull"/> class.
+		/// </summary>
+		public XmlFileNull()
+			: base(new NullLogger())
+		{
+		}
+
+		/// <summary>
+		/// Null object: it has no file, holds no document and returns defaults without logging.
+		/// </summary>
+		public override string FilePath
+		{
+			get { return string.Empty; }
+		}
+
+		public override T GetValue<T>(string elementName)
+		{
+			// Only the single-name overload is overridden; the path overload would use the null
+			// xdoc and throw.
+			return default(T);
+		}
+
+		public override void Save(string file)
+		{
+		}
+	}
+}
