@@ -1525,7 +1525,7 @@ namespace DorbeVex.Common
             {
                 return new DateTime();
             }
-            var splitedArray = args.Split(new[] { "=", " " }, StringSplitOptions.RemoveEmptyEntries);
+            var splitedArray = args.Split(new[] { " " }, StringSplitOptions.RemoveEmptyEntries);
             // The parameter name is matched by prefix and ignoring case, so a token such as
             // "EndTime" is found as well as "endtime". Only the first matching token is used.
             var endTimeString = splitedArray.FirstOrDefault(l => l.StartsWith(EndTimeParameter, StringComparison.OrdinalIgnoreCase));

@@ -8,7 +8,7 @@ namespace DorbeVex.Common
 	/// <summary>
 	/// Class implementing App.config interface
 	/// </summary>
-	public class Config
+	public partial class Config
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="Config" /> class.

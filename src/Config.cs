@@ -15,7 +15,7 @@ namespace DorbeVex.Common
 	/// through Instance.
 	/// </summary>
 	[Serializable]
-	public class Config
+	public partial class Config
 	{
 		#region Fields
 

@@ -22,9 +22,9 @@ namespace DorbeVex.Common
 			if (value.GetType().GetCustomAttributes(typeof(FlagsAttribute), true).Any())
 			{
 				// For a [Flags] type, each defined value fully contained in the value is described
-				// separately and the descriptions are joined.
+				// separately and the descriptions are joined as a list.
 				var descriptionList = value.GetContainedFlags().Select(GetDescription);
-				return string.Join(Resources.FileSize_TB_Suffix, descriptionList.ToArray());
+				return string.Join(", ", descriptionList.ToArray());
 			}
 
 			return GetDescription(value);

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Resources;
 using System.Threading;
 using SOS.SharedContext.Logging;
+using DorbeVex.Translations;
 
 namespace DorbeVex.Common
 {

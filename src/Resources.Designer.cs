@@ -73,6 +73,22 @@ namespace DorbeVex.Common
             }
         }
 
+        public static string AccountTypeEnum_SDR
+        {
+            get
+            {
+                return ResourceManager.GetString("AccountTypeEnum_SDR", resourceCulture);
+            }
+        }
+
+        public static string AccountTypeEnum_SDRV2
+        {
+            get
+            {
+                return ResourceManager.GetString("AccountTypeEnum_SDRV2", resourceCulture);
+            }
+        }
+
         public static string AddMappedDriveViewHelper_addNetworkConnectionText_Add_network_connection
         {
             get
@@ -1198,6 +1214,14 @@ namespace DorbeVex.Common
             get
             {
                 return ResourceManager.GetString("CommunicationErrorMessage", resourceCulture);
+            }
+        }
+
+        public static string ConfigProtection_Corrupted
+        {
+            get
+            {
+                return ResourceManager.GetString("ConfigProtection_Corrupted", resourceCulture);
             }
         }
 
@@ -2654,6 +2678,14 @@ namespace DorbeVex.Common
             get
             {
                 return ResourceManager.GetString("HomePageBanner", resourceCulture);
+            }
+        }
+
+        public static string ImageResource_GetBitmapFromFile_Error_load_image
+        {
+            get
+            {
+                return ResourceManager.GetString("ImageResource_GetBitmapFromFile_Error_load_image", resourceCulture);
             }
         }
 

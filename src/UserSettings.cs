@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
-using VALSAFEN.Client.Core.Helpers;
-using VALSAFEN.SharedContext.Logging;
-using VALSAFEN.SharedEverywhere;
+using SOS.Client.Core.Helpers;
+using SOS.SharedContext.Logging;
+using SOS.SharedEverywhere;
 
 namespace DorbeVex.Common
 {
@@ -12,7 +12,7 @@ namespace DorbeVex.Common
 	/// User settings saved as XML in one file per user, named username + "Settings.xml" in the
 	/// common application data folder.
 	/// </summary>
-	public class UserSettings : VALSAFEN.Client.Core.IUserSettings
+	public class UserSettings : SOS.Client.Core.IUserSettings
 	{
 		private const string SettingsFileNameSuffix = "Settings.xml";
 		/// <summary>
@@ -405,10 +405,10 @@ namespace DorbeVex.Common
 			foreach (string fileType in fileTypes.Split(Regexes.EmailSplitChars, StringSplitOptions.RemoveEmptyEntries))
 			{
 				// Entries that already contain wildcards stay as they are; others lose leading
-				// dots and gain "*", so "log" becomes "*log".
+				// dots and gain "*.", so "log" and ".log" become "*.log".
 				fileTypeList.Add((fileType.Contains("?") || fileType.Contains("*"))
 									 ? fileType
-									 : "*" + fileType.TrimStart(new[] { '.' }));
+									 : "*." + fileType.TrimStart(new[] { '.' }));
 			}
 
 			return string.Join(";", fileTypeList.ToArray());

@@ -53,7 +53,7 @@ namespace DorbeVex.Common.Exceptions
 		/// <returns></returns>
 		public static string AllMessages(this Exception exception)
 		{
-			// The outer message comes first. Each inner message is then appended with ", " after
+			// The outer message comes first. Each inner message is then appended with ", " before
 			// it.
 			if (exception == null)
 				throw new ArgumentNullException("exception");
@@ -63,7 +63,7 @@ namespace DorbeVex.Common.Exceptions
 			messages.Append(currentEx.Message);
 
 			while ((currentEx = currentEx.InnerException) != null)
-				messages.AppendFormat("{0}, ", currentEx.Message);
+				messages.AppendFormat(", {0}", currentEx.Message);
 
 			return messages.ToString();
 		}

@@ -1,6 +1,7 @@
 namespace DorbeVex.Common.Rebrand
 {
     using System;
+    using System.Linq;
     using System.Reflection;
 
     using SOS.SharedContext;
@@ -81,33 +82,33 @@ namespace DorbeVex.Common.Rebrand
 
         public string EmailReportsSender()
         {
-            return this.GetValue<string>("rebranding/other/emailreportssender");
+            return this.GetValue<string>(RebrandingTags.EmailReportsFromAddress);
         }
 
         public string ProductName()
         {
-            return this.GetValue<string>("rebranding/other/productname");
+            return this.GetValue<string>(RebrandingTags.ProductName);
         }
 
         public string UpgradeUrl()
         {
-            return this.GetValue<string>("rebranding/other/upgradeurl");
+            return this.GetValue<string>(RebrandingTags.UpgradeUrl);
         }
 
         public string OnlineBackupManagerUrl()
         {
             // Both keys are passed, which allows a value to be found under either name.
-            return this.GetValue<string>(new[] { "rebranding/other/onlinebackupmanagerurl", "rebranding/other/onlinebackupmanagerurl-sp1" });
+            return this.GetValue<string>(new[] { RebrandingTags.ServerSaveTags.OnlineBackupManagerUrl, RebrandingTags.ServerSaveTags.OnlineBackupManagerUrl + "-sp1" });
         }
 
         public string MyAccountUrl()
         {
-            return this.GetValue<string>("rebranding/other/myaccounturl");
+            return this.GetValue<string>(RebrandingTags.MyAccountUrl);
         }
 
         public string ContactUrl()
         {
-            return this.GetValue<string>("rebranding/other/contacturl");
+            return this.GetValue<string>(RebrandingTags.ContactUrl);
         }
 
         public System.Drawing.Image Logo()
@@ -175,7 +176,8 @@ namespace DorbeVex.Common.Rebrand
 
         private T GetValue<T>(string[] xmlPaths)
         {
-            return this.GetRebrandingFile().GetValue<T>(xmlPaths);
+            // Each name is looked up on its own; the first that holds a value wins.
+            return xmlPaths.Select(xmlPath => this.GetValue<T>(xmlPath)).FirstOrDefault(value => !Equals(value, default(T)));
         }
 
         private DorbeVex.Common.Xml.XmlFile GetRebrandingFile()

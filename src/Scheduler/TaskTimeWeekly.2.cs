@@ -11,7 +11,7 @@ namespace DorbeVex.Common.Scheduler
 	/// Weekly schedule trigger: a set of week days, a start time of day, a week interval and an
 	/// optional end time.
 	/// </summary>
-	public class TaskTimeWeekly : TaskTimeBase
+	public partial class TaskTimeWeekly : TaskTimeBase
 	{
 		private DateTime startTime;
 

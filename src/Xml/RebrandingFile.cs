@@ -6,7 +6,7 @@ namespace DorbeVex.Common.Xml
 	using System.Text;
 	using System.Xml;
 
-	using VALSAFEN.SharedContext.Logging;
+	using SOS.SharedContext.Logging;
 
 	using DorbeVex.Common.Rebrand;
 

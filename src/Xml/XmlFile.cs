@@ -5,7 +5,7 @@ namespace DorbeVex.Common.Xml
 	using System.Linq;
 	using System.Xml;
 
-	using VALSAFEN.SharedContext.Logging;
+	using SOS.SharedContext.Logging;
 	/// <summary>
 	/// Xml source to be wrapped for micro converting purpose.
 	/// </summary>

@@ -1,6 +1,6 @@
 namespace DorbeVex.Common.Xml
 {
-	using VALSAFEN.SharedContext.Logging;
+	using SOS.SharedContext.Logging;
 
 	/// <summary>
 	/// Represent a null object that fulfill all the methods and can be use instead of 
