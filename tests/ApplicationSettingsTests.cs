@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Drawing;
 using System.IO;
 using DorbeVex.Common.Rebrand;
 using SOS.SharedContext.Logging;
