@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Reflection;
 using DorbeVex.Common.Settings;
 using SOS.Client.Core.Helpers;
 using Xunit;
@@ -63,7 +62,7 @@ namespace DorbeVex.Common.Tests
 		public void RenvavexSettingsSaveOnlyWhenValid()
 		{
 			string user = "user" + Guid.NewGuid().ToString("N");
-			RenvavexSettings settings = LoadUncached(user);
+			RenvavexSettings settings = RenvavexSettings.Load(user);
 			Assert.Null(settings.SystemName);
 			Assert.Null(settings.Mappings);
 			settings.SystemName = "OFFICE-PC";
@@ -82,7 +81,7 @@ namespace DorbeVex.Common.Tests
 		public void RenvavexValidationListsEachMessageOnce()
 		{
 			string user = "user" + Guid.NewGuid().ToString("N");
-			RenvavexSettings settings = LoadUncached(user);
+			RenvavexSettings settings = RenvavexSettings.Load(user);
 			settings.SystemName = "my pc!name#and more";
 			settings.Mappings = new[]
 			{
@@ -106,11 +105,15 @@ namespace DorbeVex.Common.Tests
 					string.Format(Resources.RenvavexSettings_Validate_Duplicated_Source_drive_error, "D"),
 				},
 				messages);
-			Assert.False(File.Exists(TestSupport.DataFile(user + "_renvavex.xml")));
+
+			settings.SystemName = "OFFICE-PC";
+			settings.Mappings = new[] { new DriveMapping { DestinationDrive = "X" }, new DriveMapping { SourceDrive = "D", DestinationDrive = "Y" } };
+			Assert.Equal(new[] { string.Format(Resources.RenvavexSettings_ValidateDrive_drive_cannot_be_empty_error, Resources.RenvavexSettings_Validate_Source_drive_ref) }, settings.Save());
 
 			settings.SystemName = string.Empty;
 			settings.Mappings = null;
 			Assert.Equal(new[] { Resources.RenvavexSettings_Validate_SystemName_cannot_be_empty, Resources.RenvavexSettings_Validate_There_are_no_mappings_error }, settings.Save());
+			Assert.False(File.Exists(TestSupport.DataFile(user + "_renvavex.xml")));
 		}
 
 		[Fact]
@@ -118,7 +121,7 @@ namespace DorbeVex.Common.Tests
 		{
 			string user = "user" + Guid.NewGuid().ToString("N");
 			string other = "other" + user;
-			RenvavexSettings settings = LoadUncached(user);
+			RenvavexSettings settings = RenvavexSettings.Load(user);
 			settings.SystemName = "FIRST";
 			settings.Mappings = new[] { new DriveMapping { SourceDrive = "C", DestinationDrive = "X" } };
 			settings.Save();
@@ -131,13 +134,25 @@ namespace DorbeVex.Common.Tests
 			Assert.Equal("OTHER", RenvavexSettings.Load(other).SystemName);
 		}
 
-		/// <summary>
-		/// Loads with no settings kept from an earlier Load.
-		/// </summary>
-		private static RenvavexSettings LoadUncached(string user)
+		[Fact]
+		public void ANewUserGetsSettingsOfTheirOwn()
 		{
-			typeof(RenvavexSettings).GetField("settings", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-			return RenvavexSettings.Load(user);
+			string user = "user" + Guid.NewGuid().ToString("N");
+			string newUser = "new" + user;
+			string file = TestSupport.DataFile(user + "_renvavex.xml");
+			const string Xml = "<RenvavexSettings><SystemName>FIRST</SystemName></RenvavexSettings>";
+			File.WriteAllText(file, Xml);
+			Assert.Equal("FIRST", RenvavexSettings.Load(user).SystemName);
+
+			RenvavexSettings settings = RenvavexSettings.Load(newUser);
+			Assert.Null(settings.SystemName);
+			Assert.Null(settings.Mappings);
+			settings.SystemName = "SECOND";
+			settings.Mappings = new[] { new DriveMapping { SourceDrive = "C", DestinationDrive = "X" } };
+			Assert.Empty(settings.Save());
+
+			Assert.Equal(Xml, File.ReadAllText(file));
+			Assert.Equal("SECOND", RenvavexSettings.Load(newUser, true).SystemName);
 		}
 
 		[Fact]

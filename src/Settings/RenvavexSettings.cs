@@ -114,8 +114,8 @@ namespace DorbeVex.Common.Settings
 					}
 					else
 					{
-						// A missing file or a load error is only logged; the caller still receives
-						// the earlier cached settings or a fresh empty instance.
+						// A missing file or a load error is only logged; the caller receives this
+						// user's earlier cached settings or a fresh empty instance.
 						SysLog.Warn("Failed to load Renvavex settings. File {0} is not found", new object[] { renvavexFileName });
 					}
 				}
@@ -125,7 +125,8 @@ namespace DorbeVex.Common.Settings
 				SysLog.Warn("Failed to load Renvavex settings. File name: {0}, reason is: {1}", new object[] { renvavexFileName, exception.Message });
 			}
 			// A fresh instance is not cached, so the next Load checks the file again.
-			return RenvavexSettings.settings ?? new RenvavexSettings()
+			RenvavexSettings cached = RenvavexSettings.settings;
+			return cached != null && cached.user.Equals(username, StringComparison.OrdinalIgnoreCase) ? cached : new RenvavexSettings()
 			{
 				user = username
 			};
@@ -190,7 +191,7 @@ namespace DorbeVex.Common.Settings
 					// RankValidationResult keeps only the first copy of identical text.
 					if (!string.IsNullOrEmpty(driveMapping.SourceDrive) && (
 						from e in this.Mappings
-						where e.SourceDrive.Equals(driveMapping.SourceDrive, StringComparison.OrdinalIgnoreCase)
+						where string.Equals(e.SourceDrive, driveMapping.SourceDrive, StringComparison.OrdinalIgnoreCase)
 						select e).Count<DriveMapping>() > 1)
 					{
 						this.RankValidationResult(strs, string.Format(Resources.RenvavexSettings_Validate_Duplicated_Source_drive_error, driveMapping.SourceDrive));
