@@ -1368,7 +1368,7 @@ namespace DorbeVex.Common
                     }
                 }
             }
-            return !streamRecoverWhitelistedExtensions.ContainsKey(extension);
+            return streamRecoverWhitelistedExtensions.ContainsKey(extension);
         }
 
         /// <summary>

@@ -54,9 +54,9 @@ namespace DorbeVex.Common
 		#region Implementation of ICollection<KeyValuePair<TKey,TValue>>
 		void ICollection<KeyValuePair<TKey, TValue>>.Add(KeyValuePair<TKey, TValue> item)
 		{
-			// Evict before adding so Count never exceeds circleSize. A duplicate key still evicts
-			// first and then throws from Add, losing one entry.
-			if (keyOrder.Count == circleSize)
+			// Evict before adding so Count never exceeds circleSize. A duplicate key evicts nothing
+			// and throws from Add.
+			if (keyOrder.Count == circleSize && !dictionary.ContainsKey(item.Key))
 				dictionary.Remove(keyOrder.Dequeue());
 
 			icDictionary.Add(item);
@@ -95,7 +95,7 @@ namespace DorbeVex.Common
 		{
 			// Same eviction rule as the pair-based Add. With a size of zero, Dequeue on the empty
 			// queue throws.
-			if (keyOrder.Count == circleSize)
+			if (keyOrder.Count == circleSize && !dictionary.ContainsKey(key))
 				dictionary.Remove(keyOrder.Dequeue());
 
 			dictionary.Add(key, value);

@@ -82,7 +82,8 @@ namespace DorbeVex.Common
 			}
 			catch (Exception ex)
 			{
-				// Any read failure yields null, and callers fall back to default ConfigData.
+				// Any read failure yields null; the first load falls back to default ConfigData and a
+				// refresh keeps the data it has.
 				SysLog.Error(ex, "Failed to Open file");
 			}
 
@@ -393,11 +394,11 @@ namespace DorbeVex.Common
 					var configData = ReadConfigData();
 					if (configData == null)
 					{
-						configData = new ConfigData();
+						configData = appConfigData;
 					}
 
-					// A newer file that cannot be read replaces the settings with defaults rather
-					// than keeping the old ones.
+					// A newer file that cannot be read keeps the settings already loaded; the next
+					// check after the window reads it again.
 					appConfigData = configData;
 				}
 			}

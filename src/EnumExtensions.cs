@@ -67,7 +67,8 @@ namespace DorbeVex.Common
 
 
 		/// <summary>
-		/// Falls back to the member name when the field has no [Description].
+		/// Falls back to the member name when the field has no [Description], and to the number
+		/// for a value that is not a member.
 		/// LocalizableDescriptionAttribute derives from DescriptionAttribute, so it is found here
 		/// too.
 		/// </summary>
@@ -75,6 +76,8 @@ namespace DorbeVex.Common
 		{
 			// Get the Description
 			var fi = e.GetType().GetField(e.ToString());
+			if (fi == null)
+				return e.ToString();
 			var attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
 			if (attributes.Length == 0)
 				return e.ToString();

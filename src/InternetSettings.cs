@@ -2,7 +2,10 @@ using System;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
+using System.Xml.Serialization;
+using DorbeVex.Common.Settings;
 using SOS.Client.Core.Helpers;
 using SOS.SharedContext.Logging;
 
@@ -16,6 +19,7 @@ namespace DorbeVex.Common
 	{
 		private static readonly ILog log = Context.I.LogManager.GetLog(MethodBase.GetCurrentMethod().DeclaringType);
 		private static readonly object lockObject = new object();
+		private static readonly MachineProtector passwordProtector = new MachineProtector(DataProtectionScope.LocalMachine);
 
 		private static InternetSettings instance;
 
@@ -226,10 +230,32 @@ namespace DorbeVex.Common
 			set { user = value; }
 		}
 
+		[XmlIgnore]
 		public string Password
 		{
 			get { return password; }
 			set { password = value; }
+		}
+
+		/// <summary>
+		/// The password as the file keeps it: protected for this machine. A stored value that does
+		/// not unprotect is a plain password written by an earlier version and is taken as it is.
+		/// </summary>
+		[XmlElement("Password")]
+		public string ProtectedPassword
+		{
+			get { return string.IsNullOrEmpty(password) ? password : Convert.ToBase64String(passwordProtector.Protect(Encoding.UTF8.GetBytes(password))); }
+			set
+			{
+				try
+				{
+					password = string.IsNullOrEmpty(value) ? value : Encoding.UTF8.GetString(passwordProtector.Unprotect(Convert.FromBase64String(value)));
+				}
+				catch (Exception)
+				{
+					password = value;
+				}
+			}
 		}
 
 		#endregion

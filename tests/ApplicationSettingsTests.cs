@@ -69,7 +69,7 @@ namespace DorbeVex.Common.Tests
 		}
 
 		[Fact]
-		public void CacheSkipExtensionsIgnoreTheDotAndCase()
+		public void CacheAndStreamRestoreExtensionsIgnoreTheDotAndCase()
 		{
 			WithSetting("UA.IntelliCache.SkipExtensions", "tmp, .Bak", () =>
 			{
@@ -77,6 +77,10 @@ namespace DorbeVex.Common.Tests
 				Assert.False(ApplicationSettings.CanCacheExtension(".bak"));
 				Assert.True(ApplicationSettings.CanCacheExtension(".doc"));
 			});
+
+			// The shipped stream-restore whitelist is "vhd,iso".
+			Assert.True(ApplicationSettings.CanStreamRecoverExtension(".VHD"));
+			Assert.False(ApplicationSettings.CanStreamRecoverExtension(".doc"));
 		}
 
 		[Fact]

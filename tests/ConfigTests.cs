@@ -101,10 +101,12 @@ namespace DorbeVex.Common.Tests
 			File.SetLastWriteTimeUtc(ConfigFile, DateTime.UtcNow.AddMinutes(2));
 			Assert.Equal("fr-FR", Config.Instance.CurrentLocale);
 
-			// A newer file that does not parse gives the defaults.
+			// A newer file that does not parse keeps what was loaded, and is read once it parses.
 			WriteNewerConfig("<Config><CurrentLocale>");
-			Assert.Null(Config.Instance.CurrentLocale);
-			Assert.Equal(string.Empty, Config.Instance.LastLogin);
+			Assert.Equal("fr-FR", Config.Instance.CurrentLocale);
+			Assert.Equal("bob", Config.Instance.LastLogin);
+			WriteNewerConfig("<Config><CurrentLocale>it-IT</CurrentLocale></Config>");
+			Assert.Equal("it-IT", Config.Instance.CurrentLocale);
 		}
 
 		[Fact]

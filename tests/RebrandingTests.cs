@@ -55,6 +55,8 @@ namespace DorbeVex.Common.Tests
 			file.Save(path);
 
 			Assert.Null(file.GetValue<string>("ProductName"));
+			Assert.Null(file.GetValue<string>("Rebranding", "ProductName"));
+			file.SetValue("ProductName", "Acme");
 			Assert.Equal(string.Empty, file.FilePath);
 			Assert.False(File.Exists(path));
 		}

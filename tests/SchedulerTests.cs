@@ -114,6 +114,10 @@ namespace DorbeVex.Common.Tests
 			policy.ScheduleType = BackupPolicyScheduleType.Hourly;
 			policy.ScheduledHoursBetweenRuns = 2.7;
 			Assert.Equal(new TaskTimeHourly(2), TaskTimeBase.CreateTaskTime(policy));
+			policy.UseEndTime = true;
+			Trigger hourly = TaskTimeBase.CreateTaskTime(policy).GetTrigger();
+			Assert.Equal(Start, hourly.StartBoundary);
+			Assert.Equal(Start.AddHours(1), hourly.EndBoundary);
 		}
 
 		[Fact]
@@ -167,7 +171,9 @@ namespace DorbeVex.Common.Tests
 			Assert.Equal(new TaskTimeHourly(Start, 3), new TaskTimeHourly(3));
 			Assert.Equal(new TaskTimeHourly(3).GetHashCode(), new TaskTimeHourly(Start, 3).GetHashCode());
 			Assert.NotEqual(new TaskTimeDaily(Start, "HH:mm"), new TaskTimeDaily(Start, ApplicationSettings.TimeFormat));
-			Assert.Equal(new TaskTimeOnce(Start), new TaskTimeOnce(Start.AddDays(1)));
+			Assert.Equal(new TaskTimeOnce(Start), new TaskTimeOnce(Start.AddSeconds(20)));
+			Assert.NotEqual(new TaskTimeOnce(Start), new TaskTimeOnce(Start.AddDays(1)));
+			Assert.NotEqual(new TaskTimeOnce(Start).GetHashCode(), new TaskTimeOnce(Start.AddDays(1)).GetHashCode());
 			Assert.Equal(new TaskTimeMonthlyDow(Start, DaysOfTheWeek.Friday), new TaskTimeMonthlyDow(Start.AddDays(1), DaysOfTheWeek.Friday));
 			Assert.False((TaskTimeBase)new TaskTimeMonthly(Start, 1) == new TaskTimeMonthlyDow(Start, DaysOfTheWeek.Sunday));
 			Assert.True((TaskTimeBase)null == null);

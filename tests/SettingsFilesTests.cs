@@ -164,10 +164,12 @@ namespace DorbeVex.Common.Tests
 				InternetSettings.Instance = new InternetSettings { ProxyEnable = true, Address = " proxy.example ", Port = 8080, User = "ann", Password = "secret" };
 				new InternetSettings().Save();
 				InternetSettings.Instance = null;
+				Assert.DoesNotContain("secret", File.ReadAllText(file));
 
 				InternetSettings settings = InternetSettings.Instance;
 
 				Assert.Equal(8080, settings.Port);
+				Assert.Equal("secret", settings.Password);
 				var proxy = Assert.IsType<WebProxy>(WebRequest.DefaultWebProxy);
 				Assert.Equal(new Uri("http://proxy.example:8080/"), proxy.Address);
 				Assert.Equal("ann", ((NetworkCredential)proxy.Credentials).UserName);
@@ -180,6 +182,11 @@ namespace DorbeVex.Common.Tests
 				settings.ProxyEnable = false;
 				settings.ApplyProxy();
 				Assert.Null(WebRequest.DefaultWebProxy);
+
+				// A file from an earlier version holds the password in plain text.
+				File.WriteAllText(file, "<InternetSettings><Password>plain</Password></InternetSettings>");
+				InternetSettings.Instance = null;
+				Assert.Equal("plain", InternetSettings.Instance.Password);
 
 				File.WriteAllText(file, "<InternetSettings><Port>");
 				InternetSettings.Instance = null;

@@ -29,7 +29,7 @@ namespace DorbeVex.Common.Exceptions
 			if(exception is PackageExtractionFailedException)
 				return string.Format(Resources.BackupServer_ExtractFile_, ((PackageExtractionFailedException)exception).ResultCodeDescription);
 
-			var sqlException = exception.GetInnerException<SqlError>();
+			var sqlException = exception.GetInnerException<SqlException>();
 			if (sqlException != null)
 				return sqlException.Message;
 

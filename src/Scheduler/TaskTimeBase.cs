@@ -140,9 +140,8 @@ namespace DorbeVex.Common.Scheduler
                 case BackupPolicyScheduleType.Daily:
                     return new TaskTimeDaily(time, ApplicationSettings.TimeFormat, endTime);
                 case BackupPolicyScheduleType.Hourly:
-                    // Only the hour count is used for hourly policies; start time, end time and a
-                    // fractional part of ScheduledHoursBetweenRuns are dropped.
-                    return new TaskTimeHourly((int)remotePolicy.ScheduledHoursBetweenRuns);
+                    // A fractional part of ScheduledHoursBetweenRuns is dropped.
+                    return new TaskTimeHourly(time, (int)remotePolicy.ScheduledHoursBetweenRuns, endTime);
                 default:
                     throw new NotSupportedException();
             }

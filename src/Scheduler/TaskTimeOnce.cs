@@ -119,9 +119,8 @@ namespace DorbeVex.Common.Scheduler
         /// </returns>
         protected bool Equals(TaskTimeOnce other)
         {
-            // Only the hour and minute are compared, so one-time runs on different dates at the
-            // same clock time compare equal.
-            return _runTime.Hour.Equals(other._runTime.Hour) && _runTime.Minute.Equals(other._runTime.Minute);
+            // The date, hour and minute are compared, so one-time runs on different dates differ.
+            return _runTime.Date.Equals(other._runTime.Date) && _runTime.Hour.Equals(other._runTime.Hour) && _runTime.Minute.Equals(other._runTime.Minute);
         }
 
         /// <summary>
@@ -148,13 +147,14 @@ namespace DorbeVex.Common.Scheduler
         }
 
         /// <summary>
-        /// The hash is built from the same hour and minute that Equals compares.
+        /// The hash is built from the same date, hour and minute that Equals compares.
         /// </summary>
         public override int GetHashCode()
         {
             unchecked
             {
-                var hashCode = _runTime.Hour.GetHashCode();
+                var hashCode = _runTime.Date.GetHashCode();
+                hashCode = (hashCode * 397) ^ _runTime.Hour.GetHashCode();
                 hashCode = (hashCode * 397) ^ _runTime.Minute.GetHashCode();
                 return hashCode;
             }

@@ -41,7 +41,7 @@ namespace DorbeVex.Common.Settings
 
 		/// <summary>
 		/// Turns a destination-drive path back into the source drive. Example with mapping C to X:
-		/// "X:\data" becomes "C:\data". Letters are compared case-sensitively, and setters store
+		/// "X:\data" becomes "C:\data". Letters are compared without regard to case; setters store
 		/// them upper-cased.
 		/// </summary>
 		public string PathToClient(string path)
@@ -52,7 +52,7 @@ namespace DorbeVex.Common.Settings
 				currentRoot = currentRoot.TrimEnd(new char[] { Path.DirectorySeparatorChar });
 				DriveMapping driveMapping = (
 					from e in this.Mappings
-					where e.DestinationDrive.Equals(currentRoot.TrimEnd(new char[] { ':' }))
+					where e.DestinationDrive.Equals(currentRoot.TrimEnd(new char[] { ':' }), StringComparison.OrdinalIgnoreCase)
 					select e).FirstOrDefault<DriveMapping>();
 				if (driveMapping != null)
 				{
@@ -74,7 +74,7 @@ namespace DorbeVex.Common.Settings
 				pathRoot = pathRoot.TrimEnd(new char[] { Path.DirectorySeparatorChar });
 				DriveMapping driveMapping = (
 					from e in this.Mappings
-					where e.SourceDrive.Equals(pathRoot.TrimEnd(new char[] { ':' }))
+					where e.SourceDrive.Equals(pathRoot.TrimEnd(new char[] { ':' }), StringComparison.OrdinalIgnoreCase)
 					select e).FirstOrDefault<DriveMapping>();
 				if (driveMapping != null)
 				{

@@ -26,9 +26,16 @@ namespace DorbeVex.Common.Xml
 
 		public override T GetValue<T>(string elementName)
 		{
-			// Only the single-name overload is overridden; the path overload would use the null
-			// xdoc and throw.
 			return default(T);
+		}
+
+		public override T GetValue<T>(params string[] elementNames)
+		{
+			return default(T);
+		}
+
+		public override void SetValue(string elementName, string newValue)
+		{
 		}
 
 		public override void Save(string file)
