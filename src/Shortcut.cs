@@ -11,11 +11,11 @@ namespace DorbeVex.Common
         /// <summary>
         /// COM object that implements IShellLink interface.
         /// </summary>
-        private w.IShellLinkW linkObject;
+        private ShellLinkInterop.IShellLinkW linkObject;
 
         public Shortcut()
         {
-             this.linkObject = w.de();
+             this.linkObject = ShellLinkInterop.CreateShellLink();
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                w.z findData = new w.z();
+                ShellLinkInterop.WIN32_FIND_DATAW findData = new ShellLinkInterop.WIN32_FIND_DATAW();
 
                 // The getters use a fixed 512-character buffer, so longer values are cut or
                 // rejected by the shell.
@@ -163,11 +163,11 @@ namespace DorbeVex.Common
             // SLR_NO_UI resolves without showing any dialog, so it can run unattended.
             this.Resolve(IntPtr.Zero, ((0x1 << 0) /* SLR_NO_UI */));
         }
-        private w.IPersistFile ComLinkObject
+        private ShellLinkInterop.IPersistFile ComLinkObject
         {
             get
             {
-               return (w.IPersistFile)linkObject;
+               return (ShellLinkInterop.IPersistFile)linkObject;
             }
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the Windows shell's link object (CLSID_ShellLink), which can't be created where
 // there is no COM (Mono on Linux). It keeps the link's fields and saves and loads them as a plain
-// text file of name=value lines, not as a real .lnk file. w.de() hands it out off Windows.
+// text file of name=value lines, not as a real .lnk file. ShellLinkInterop.CreateShellLink()
+// hands it out off Windows.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,7 +11,7 @@ using DorbeVex.Common;
 
 namespace WindowsShell
 {
-	internal sealed class ShellLink : w.IShellLinkW, w.IPersistFile
+	internal sealed class ShellLink : ShellLinkInterop.IShellLinkW, ShellLinkInterop.IPersistFile
 	{
 		private const int NotImplemented = unchecked((int)0x80004001);
 
@@ -18,7 +19,7 @@ namespace WindowsShell
 
 		private string currentFile;
 
-		public int GetPath(StringBuilder pszFile, int cch, ref w.z pfd, int fFlags)
+		public int GetPath(StringBuilder pszFile, int cch, ref ShellLinkInterop.WIN32_FIND_DATAW pfd, int fFlags)
 		{
 			return this.Get("Path", pszFile, cch);
 		}

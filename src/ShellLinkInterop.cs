@@ -8,13 +8,13 @@ namespace DorbeVex.Common
 	/// Interop with the Windows shell's link object, as Shortcut uses it. The interfaces keep the
 	/// shell's vtable order and return HRESULTs.
 	/// </summary>
-	internal static class w
+	internal static class ShellLinkInterop
 	{
 		/// <summary>
 		/// A new shell link: the shell's COM object on Windows; elsewhere, where COM activation is
 		/// not available, the managed stand-in.
 		/// </summary>
-		internal static IShellLinkW de()
+		internal static IShellLinkW CreateShellLink()
 		{
 			if (Environment.OSVersion.Platform != PlatformID.Win32NT)
 			{
@@ -28,7 +28,7 @@ namespace DorbeVex.Common
 		internal interface IShellLinkW
 		{
 			[PreserveSig]
-			int GetPath([Out, MarshalAs(UnmanagedType.LPWStr)] StringBuilder pszFile, int cch, ref z pfd, int fFlags);
+			int GetPath([Out, MarshalAs(UnmanagedType.LPWStr)] StringBuilder pszFile, int cch, ref WIN32_FIND_DATAW pfd, int fFlags);
 
 			[PreserveSig]
 			int GetIDList(out IntPtr ppidl);
@@ -108,7 +108,7 @@ namespace DorbeVex.Common
 		/// WIN32_FIND_DATAW.
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
-		internal struct z
+		internal struct WIN32_FIND_DATAW
 		{
 			public uint dwFileAttributes;
 			public System.Runtime.InteropServices.ComTypes.FILETIME ftCreationTime;
