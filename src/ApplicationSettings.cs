@@ -92,7 +92,7 @@ namespace DorbeVex.Common
                     return envName;
                 }
 
-                envName = readValueOrDefm("EnvironmentName", null) ?? String.Empty;
+                envName = readValueOrDefault("EnvironmentName", null) ?? String.Empty;
                 return envName;
             }
         }
@@ -152,7 +152,7 @@ namespace DorbeVex.Common
         {
             get 
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), readValueOrDefm("LocalSaveSetFolder", null));
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), readValueOrDefault("LocalSaveSetFolder", null));
             }
         }
 
@@ -160,7 +160,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), readValueOrDefm("LocalRestoreFolder", null));
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), readValueOrDefault("LocalRestoreFolder", null));
             }
         }
 
@@ -168,7 +168,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("BaremetalStorageType", "local");
+                return readValueOrDefault("BaremetalStorageType", "local");
             }
         }
 
@@ -283,7 +283,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("CtxMenuProtect", null);
+                return readValueOrDefault("CtxMenuProtect", null);
             }
         }
 
@@ -299,7 +299,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("CustomerTypeCode", null);
+                return readValueOrDefault("CustomerTypeCode", null);
             }
         }
 
@@ -307,7 +307,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("ReferralCode", null);
+                return readValueOrDefault("ReferralCode", null);
             }
         }
 
@@ -315,7 +315,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("CustomerTypeCodeBusiness", null);
+                return readValueOrDefault("CustomerTypeCodeBusiness", null);
             }
         }
 
@@ -323,7 +323,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("ReferralCodeBusiness", null);
+                return readValueOrDefault("ReferralCodeBusiness", null);
             }
         }
 
@@ -388,7 +388,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("BuildType", null);
+                return readValueOrDefault("BuildType", null);
             }
         }
 
@@ -404,7 +404,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("ApplicationName", null);
+                return readValueOrDefault("ApplicationName", null);
             }
         }
 
@@ -412,7 +412,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("EmbeddedProductName", null);
+                return readValueOrDefault("EmbeddedProductName", null);
             }
         }
 
@@ -510,7 +510,7 @@ namespace DorbeVex.Common
             string url = rebranding.UpgradeUrl();
             if (string.IsNullOrEmpty(url))
             {
-                url = readValueOrDefm("Url.Upgrade_Storage", null);
+                url = readValueOrDefault("Url.Upgrade_Storage", null);
             }
 
             return url.Replace("{0:}", login)
@@ -530,7 +530,7 @@ namespace DorbeVex.Common
                 string url = rebranding.MyAccountUrl();
                 if (string.IsNullOrEmpty(url))
                 {
-                    url = readValueOrDefm("Url.MyAccountPage", null);
+                    url = readValueOrDefault("Url.MyAccountPage", null);
                 }
                 return Uri.UnescapeDataString(url);
             }
@@ -568,8 +568,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                bool interationEnabled = readBool("WinFormsWizards.Enable");
-                return interationEnabled;
+                return readBool("WinFormsWizards.Enable");
             }
         }
 
@@ -630,7 +629,7 @@ namespace DorbeVex.Common
                     try
                     {
                         // Parsing ignores case, so "debug" and "Debug" both match the enum name.
-                        logLevel = (LogLevel) Enum.Parse(typeof (LogLevel), readValueOrDefm("Logging.LogLevel", null), true);
+                        logLevel = (LogLevel) Enum.Parse(typeof (LogLevel), readValueOrDefault("Logging.LogLevel", null), true);
                     }
                     catch {}
                     logLevelFetched = true;
@@ -653,7 +652,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Support.ChatLink", null);
+                return readValueOrDefault("Support.ChatLink", null);
             }
         }
 
@@ -661,7 +660,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Support.FAQLink", null);
+                return readValueOrDefault("Support.FAQLink", null);
             }
         }
 
@@ -669,7 +668,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Support.KnowledgebaseLink", null);
+                return readValueOrDefault("Support.KnowledgebaseLink", null);
             }
         }
 
@@ -677,7 +676,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Support.SubmitTicketLink", null);
+                return readValueOrDefault("Support.SubmitTicketLink", null);
             }
         }
 
@@ -685,7 +684,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Support.HelpVideosLink", null);
+                return readValueOrDefault("Support.HelpVideosLink", null);
             }
         }
 
@@ -693,7 +692,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.ForgetPasswordPage", null);
+                return readValueOrDefault("Url.ForgetPasswordPage", null);
             }
         }
 
@@ -701,7 +700,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.OnlineSupport", null);
+                return readValueOrDefault("Url.OnlineSupport", null);
             }
         }
 
@@ -709,7 +708,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.HelpfulResources", null);
+                return readValueOrDefault("Url.HelpfulResources", null);
             }
         }
 
@@ -717,7 +716,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.HelpfulResourcesBusiness", null);
+                return readValueOrDefault("Url.HelpfulResourcesBusiness", null);
             }
         }
 
@@ -725,7 +724,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string urlRebranding = readValueOrDefm("Url.Rebranding", null);
+                string urlRebranding = readValueOrDefault("Url.Rebranding", null);
                 return string.IsNullOrEmpty(urlRebranding)
                     ? "http://www.vendor.example/"
                     : urlRebranding.Trim().TrimEnd('/');
@@ -736,7 +735,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.SignUp", null);
+                return readValueOrDefault("Url.SignUp", null);
             }
         }
 
@@ -744,7 +743,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.TermsOfUse", null);
+                return readValueOrDefault("Url.TermsOfUse", null);
             }
         }
 
@@ -752,7 +751,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Url.BaremetalRecoveryManual", null);
+                return readValueOrDefault("Url.BaremetalRecoveryManual", null);
             }
         }
 
@@ -760,7 +759,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Bare.DownloadADK", null);
+                return readValueOrDefault("Bare.DownloadADK", null);
             }
         }
 
@@ -768,7 +767,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Bare.WindowsServiceName", null);
+                return readValueOrDefault("Bare.WindowsServiceName", null);
             }
         }
 
@@ -781,19 +780,19 @@ namespace DorbeVex.Common
         }
 
         /// <summary>
-        /// The setter rejects null or empty values through updateValueFm. The getter falls back to
+        /// The setter rejects null or empty values through updateValue. The getter falls back to
         /// a built-in address when the setting is empty or missing.
         /// </summary>
         public static string UrlInfiniscale
         {
             get
             {
-                string url = readValueOrDefm("Url.Infiniscale", null);
+                string url = readValueOrDefault("Url.Infiniscale", null);
                 return string.IsNullOrEmpty(url) ? "https://bms.vendor.example/" : url.Trim().TrimEnd('/');
             }
             set
             {
-                updateValueFm("Url.Infiniscale", value);
+                updateValue("Url.Infiniscale", value);
             }
         }
         
@@ -801,12 +800,12 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.CentralManagement", null);
+                string url = readValueOrDefault("Url.CentralManagement", null);
                 return string.IsNullOrEmpty(url) ? "https://rc.vendor.example/" : url.Trim().TrimEnd('/');
             }
             set
             {
-                updateValueFm("Url.CentralManagement", value);
+                updateValue("Url.CentralManagement", value);
             }
         }
         
@@ -814,12 +813,12 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.RCHost", null);
+                string url = readValueOrDefault("Url.RCHost", null);
                 return string.IsNullOrEmpty(url) ? "rc.vendor.example:1500" : url.Trim().TrimEnd('/');
             }
             set
             {
-                updateValueFm("Url.RCHost", value);
+                updateValue("Url.RCHost", value);
             }
         }
 
@@ -847,12 +846,12 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.EmailRelay", null);
+                string url = readValueOrDefault("Url.EmailRelay", null);
                 return string.IsNullOrEmpty(url) ? "https://email-relay.vendor.example":url.Trim().TrimEnd('/');
             }
             set
             {
-                updateValueFm("Url.EmailRelay", value);
+                updateValue("Url.EmailRelay", value);
             }
         }
 
@@ -864,7 +863,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.UpdateChannel", null);
+                string url = readValueOrDefault("Url.UpdateChannel", null);
                 if (string.IsNullOrEmpty(url))
                 {
                     throw new ConfigurationErrorsException(
@@ -882,7 +881,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.DownloadSqlClrTypesX86", null);
+                string url = readValueOrDefault("Url.DownloadSqlClrTypesX86", null);
                 if (string.IsNullOrEmpty(url))
                 {
                     throw new ConfigurationErrorsException(
@@ -896,7 +895,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.DownloadSqlClrTypesX64", null);
+                string url = readValueOrDefault("Url.DownloadSqlClrTypesX64", null);
                 if (string.IsNullOrEmpty(url))
                 {
                     throw new ConfigurationErrorsException(
@@ -910,7 +909,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.DownloadSqlSmoX86", null);
+                string url = readValueOrDefault("Url.DownloadSqlSmoX86", null);
                 if (string.IsNullOrEmpty(url))
                 {
                     throw new ConfigurationErrorsException(
@@ -924,7 +923,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                string url = readValueOrDefm("Url.DownloadSqlSmoX64", null);
+                string url = readValueOrDefault("Url.DownloadSqlSmoX64", null);
                 if (string.IsNullOrEmpty(url))
                 {
                     throw new ConfigurationErrorsException(
@@ -973,7 +972,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("Sizelimits.Convert.MaxSize_ConvertLabel", null);
+                return readValueOrDefault("Sizelimits.Convert.MaxSize_ConvertLabel", null);
             }
         }
 
@@ -982,7 +981,7 @@ namespace DorbeVex.Common
             get
             {
                 return
-                    stringToStringArray(readValueOrDefm("SmartScanLocation.Extensions.Value_DOCUMENT", null));
+                    stringToStringArray(readValueOrDefault("SmartScanLocation.Extensions.Value_DOCUMENT", null));
             }
         }
 
@@ -1196,7 +1195,7 @@ namespace DorbeVex.Common
             get
             {
                 return
-                    stringToStringArray(readValueOrDefm("SmartScanLocation.Extensions.Value_IMAGES", null));
+                    stringToStringArray(readValueOrDefault("SmartScanLocation.Extensions.Value_IMAGES", null));
             }
         }
 
@@ -1205,7 +1204,7 @@ namespace DorbeVex.Common
             get
             {
                 return
-                    stringToStringArray(readValueOrDefm("SmartScanLocation.Extensions.Value_MUSIC", null));
+                    stringToStringArray(readValueOrDefault("SmartScanLocation.Extensions.Value_MUSIC", null));
             }
         }
 
@@ -1214,7 +1213,7 @@ namespace DorbeVex.Common
             get
             {
                 return
-                    stringToStringArray(readValueOrDefm("SmartScanLocation.Extensions.Value_VIDEO", null));
+                    stringToStringArray(readValueOrDefault("SmartScanLocation.Extensions.Value_VIDEO", null));
             }
         }
 
@@ -1294,7 +1293,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("UA.IntelliCache.SkipExtensions", null);
+                return readValueOrDefault("UA.IntelliCache.SkipExtensions", null);
             }
         }
 
@@ -1347,7 +1346,7 @@ namespace DorbeVex.Common
 
         static private string streamRecoverWhitelistExtensions()
         {
-            return readValueOrDefm("UA.StreamRestore.ExtensionsWhitelist", null);
+            return readValueOrDefault("UA.StreamRestore.ExtensionsWhitelist", null);
         }
 
         /// <summary>
@@ -1412,7 +1411,7 @@ namespace DorbeVex.Common
         /// A non-null default is returned only when the key is absent. With a null default, the
         /// indexer is always consulted, so a missing key yields whatever AppConfig returns for it.
         /// </summary>
-        static private string readValueOrDefm(string key, string defaultValue)
+        static private string readValueOrDefault(string key, string defaultValue)
         {
             // A key that is present but has an empty value does not fall back to the default. Only
             // a missing key does.
@@ -1427,7 +1426,7 @@ namespace DorbeVex.Common
         /// Rejects null and empty values so that a URL setting cannot be blanked in the loaded
         /// configuration. The exception reports the configuration key as its parameter name.
         /// </summary>
-        private static void updateValueFm(string key, string value)
+        private static void updateValue(string key, string value)
         {
             if (string.IsNullOrEmpty(value))
             {
@@ -1465,7 +1464,7 @@ namespace DorbeVex.Common
         /// </summary>
         static private FileSize[] GetFileSizeDataLimit(string key)
         {
-            string dataLimit = readValueOrDefm(key, null);
+            string dataLimit = readValueOrDefault(key, null);
             string[] splitted = dataLimit.Split(',');
             FileSize[] limits = new FileSize[2];
             if (splitted.Length == 2)
@@ -1537,9 +1536,9 @@ namespace DorbeVex.Common
                 if (splitted.Length == 2)
                 {
                     DateTime endTime;
-                    // Uses the same 24-hour pattern as EndTimeFormat. For example, "23:30:00"
+                    // EndTimeFormat is a 24-hour pattern. For example, "23:30:00"
                     // parses to today's date at 23:30, because no date part is given.
-                    if (!DateTime.TryParseExact(splitted[1], "HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out endTime))
+                    if (!DateTime.TryParseExact(splitted[1], EndTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out endTime))
                     {
                         return new DateTime();
                     }
@@ -1567,7 +1566,7 @@ namespace DorbeVex.Common
         {
             get
             {
-                return readValueOrDefm("ExchangeAuthMethod", null);
+                return readValueOrDefault("ExchangeAuthMethod", null);
             }
         }
 
