@@ -68,9 +68,7 @@ namespace DorbeVex.Common.Scheduler
                 // string, which may be null.
                 var endTime = ApplicationSettings.GetEndTimeFromString(taskParameters);
 
-                var dailyTime = new TaskTimeDaily(startTime, dailyTrigger.DaysInterval, ApplicationSettings.TimeFormat, endTime) { RandomDelay = dailyTrigger.RandomDelay };
-
-                return dailyTime;
+                return new TaskTimeDaily(startTime, dailyTrigger.DaysInterval, ApplicationSettings.TimeFormat, endTime) { RandomDelay = dailyTrigger.RandomDelay };
             }
 
             if (trigger.TriggerType == TaskTriggerType.Weekly)
@@ -80,8 +78,7 @@ namespace DorbeVex.Common.Scheduler
 
                 var endTime = ApplicationSettings.GetEndTimeFromString(taskParameters);
 
-                var weeklyTime = new TaskTimeWeekly(startTime, weeklyTrigger.DaysOfWeek, weeklyTrigger.WeeksInterval, endTime) { RandomDelay = weeklyTrigger.RandomDelay };
-                return weeklyTime;
+                return new TaskTimeWeekly(startTime, weeklyTrigger.DaysOfWeek, weeklyTrigger.WeeksInterval, endTime) { RandomDelay = weeklyTrigger.RandomDelay };
             }
 
             if (trigger.TriggerType == TaskTriggerType.Monthly)
@@ -93,8 +90,7 @@ namespace DorbeVex.Common.Scheduler
 
                 // Only the first configured day of the month is kept; any further days on the
                 // trigger are dropped, and an empty DaysOfMonth array would throw here.
-                var monthlyTime = new TaskTimeMonthly(startTime, monthlyTrigger.DaysOfMonth[0], endTime) { RandomDelay = monthlyTrigger.RandomDelay };
-                return monthlyTime;
+                return new TaskTimeMonthly(startTime, monthlyTrigger.DaysOfMonth[0], endTime) { RandomDelay = monthlyTrigger.RandomDelay };
             }
 
             if (trigger.TriggerType == TaskTriggerType.MonthlyDOW)
@@ -104,8 +100,7 @@ namespace DorbeVex.Common.Scheduler
 
                 // No end time is read for this type, and the trigger's week selection is not kept,
                 // so rebuilding the trigger always uses the first week.
-                var monthlyDowTime = new TaskTimeMonthlyDow(startTime, monthlyDowTrigger.DaysOfWeek) { RandomDelay = monthlyDowTrigger.RandomDelay };
-                return monthlyDowTime;
+                return new TaskTimeMonthlyDow(startTime, monthlyDowTrigger.DaysOfWeek) { RandomDelay = monthlyDowTrigger.RandomDelay };
             }
 
             throw new NotSupportedException();

@@ -166,9 +166,7 @@ namespace DorbeVex.Common.Scheduler
         public override Trigger GetTrigger()
         {
             // The end time is not put on the trigger; callers get it from GetTaskEndTime.
-            var trigger = new DailyTrigger(_daysInterval) { StartBoundary = _startTime, RandomDelay = RandomDelay };
-
-            return trigger;
+            return new DailyTrigger(_daysInterval) { StartBoundary = _startTime, RandomDelay = RandomDelay };
         }
 
         /// <summary>

@@ -97,8 +97,8 @@ namespace DorbeVex.Common.Scheduler
         {
             // An hourly schedule is a daily trigger that repeats within each day: a 24 hour
             // duration repeated every N hours, so N = 6 gives 4 runs a day.
-            var trigger = new DailyTrigger((short)1);
-            trigger.Repetition.Duration = TimeSpan.FromMinutes(TimeSpan.FromDays(1).TotalMinutes);
+            var trigger = new DailyTrigger(1);
+            trigger.Repetition.Duration = TimeSpan.FromDays(1);
             // CreateTaskTime(Trigger) reads this interval back as minutes divided by 60, so N
             // round-trips unchanged.
             trigger.Repetition.Interval = TimeSpan.FromMinutes(_hourInterval * 60);

@@ -131,9 +131,7 @@ namespace DorbeVex.Common.Scheduler
         {
             // The trigger fires in all twelve months. The end time is not put on it and is
             // available only through GetTaskEndTime.
-            var trigger = new MonthlyTrigger(_dayOfMonth, MonthsOfTheYear.AllMonths) { StartBoundary = _startTime, RandomDelay = RandomDelay };
-
-            return trigger;
+            return new MonthlyTrigger(_dayOfMonth, MonthsOfTheYear.AllMonths) { StartBoundary = _startTime, RandomDelay = RandomDelay };
         }
 
         /// <summary>

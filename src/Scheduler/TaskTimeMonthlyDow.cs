@@ -107,9 +107,7 @@ namespace DorbeVex.Common.Scheduler
         {
             // The week is always the first of the month, in every month; a DaysOfTheWeek value
             // with several flags gives several days in that week.
-            var trigger = new MonthlyDOWTrigger(_dayOfWeek, MonthsOfTheYear.AllMonths, WhichWeek.FirstWeek) { StartBoundary = _startTime, RandomDelay = RandomDelay };
-
-            return trigger;
+            return new MonthlyDOWTrigger(_dayOfWeek, MonthsOfTheYear.AllMonths, WhichWeek.FirstWeek) { StartBoundary = _startTime, RandomDelay = RandomDelay };
         }
 
         /// <summary>

@@ -71,9 +71,7 @@ namespace DorbeVex.Common.Scheduler
         public override Trigger GetTrigger()
         {
             // A single-shot trigger at the stored date and time.
-            var trigger = new TimeTrigger(_runTime) { RandomDelay = RandomDelay };
-
-            return trigger;
+            return new TimeTrigger(_runTime) { RandomDelay = RandomDelay };
         }
 
         /// <summary>

@@ -83,7 +83,7 @@ namespace DorbeVex.Common.Scheduler
 			get
 			{
 				// A default (all-zero) end time means no end is set, so any start time is valid.
-				if (!(this.EndTime != new DateTime()))
+				if (this.EndTime == new DateTime())
 				{
 					return true;
 				}
@@ -159,9 +159,9 @@ namespace DorbeVex.Common.Scheduler
 			this.SetEndTime(endTime.ToUnspecified());
 		}
 
-		private static DaysOfTheWeek ConvertDayOfWeekToDaysOfTheWeek(DayOfWeek e)
+		private static DaysOfTheWeek ConvertDayOfWeekToDaysOfTheWeek(DayOfWeek dayOfWeek)
 		{
-			switch (e)
+			switch (dayOfWeek)
 			{
 				case DayOfWeek.Sunday:
 					{
@@ -192,7 +192,7 @@ namespace DorbeVex.Common.Scheduler
 						return DaysOfTheWeek.Saturday;
 					}
 			}
-			throw new ArgumentOutOfRangeException("e");
+			throw new ArgumentOutOfRangeException("dayOfWeek");
 		}
 
 		private void SetEndTime(DateTime endTime)
@@ -385,12 +385,11 @@ namespace DorbeVex.Common.Scheduler
 
 		public override Trigger GetTrigger()
 		{
-			WeeklyTrigger date = new WeeklyTrigger(this.weekDays, this.weeksInterval)
+			return new WeeklyTrigger(this.weekDays, this.weeksInterval)
 			{
 				StartBoundary = this.startTime,
-				RandomDelay = base.RandomDelay
+				RandomDelay = this.RandomDelay
 			};
-			return date;
 		}
 
 		public override DateTime GetTaskEndTime()
@@ -445,7 +444,7 @@ namespace DorbeVex.Common.Scheduler
 			}
 			// An exact type match is required, so a subclass instance never equals a base
 			// instance.
-			if (obj.GetType() != base.GetType())
+			if (obj.GetType() != this.GetType())
 			{
 				return false;
 			}
