@@ -176,13 +176,13 @@ namespace DorbeVex.Common.Settings
 							// Only Setting elements under the first Configuration element are
 							// read; a later duplicate name overwrites an earlier one, and a
 							// missing value attribute is stored as null.
-							if (xmlNodeReader.NodeType == XmlNodeType.Element && !(xmlNodeReader.Name != "Setting"))
+							if (xmlNodeReader.NodeType == XmlNodeType.Element && xmlNodeReader.Name == "Setting")
 							{
-								string attribute = xmlNodeReader.GetAttribute("name");
-								string attribute1 = xmlNodeReader.GetAttribute("value");
-								if (attribute != null)
+								string name = xmlNodeReader.GetAttribute("name");
+								string value = xmlNodeReader.GetAttribute("value");
+								if (name != null)
 								{
-									this.config[attribute] = attribute1;
+									this.config[name] = value;
 								}
 							}
 						}
@@ -191,7 +191,7 @@ namespace DorbeVex.Common.Settings
 			}
 			catch (Exception exception)
 			{
-				SysLog.Error(exception, Resources.MB_ConfigurationFileErrorText, new object[0]);
+				SysLog.Error(exception, Resources.MB_ConfigurationFileErrorText);
 				throw;
 			}
 			// Returns false when the file loads but has no settings, while a read or parse failure

@@ -4,6 +4,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using SOS.Client.Core.Helpers;
+using SOS.SharedEverywhere;
 
 namespace DorbeVex.Common.Settings
 {
@@ -201,18 +202,18 @@ namespace DorbeVex.Common.Settings
 			this.IsFirstLaunch = true;
 			this.ShowWizard = true;
 			this.RunBackupNow = true;
-			this.ScannedFilesSize = (long)0;
-			this.ScannedFilesCount = (long)0;
-			this.BackupSetFilesCount = (long)0;
-			this.BackupSetFilesSize = (long)0;
-			this.ProtectedFilesCount = (long)0;
-			this.ProtectedFilesSize = (long)0;
+			this.ScannedFilesSize = 0;
+			this.ScannedFilesCount = 0;
+			this.BackupSetFilesCount = 0;
+			this.BackupSetFilesSize = 0;
+			this.ProtectedFilesCount = 0;
+			this.ProtectedFilesSize = 0;
 			this.InstallationId = string.Empty;
 			this.RebrandedDesktopIconName = ApplicationSettings.ApplicationCaptionEmbedded;
 			// 4 MB, stored as a byte count in text form.
-			this.MaxChunkSize = SOS.SharedEverywhere.IntExtensions.MB(4).ToString();
+			this.MaxChunkSize = 4.MB().ToString();
 			// 100 MB as a byte count.
-			this.MaxFailOverOffsetForUploadFile = SOS.SharedEverywhere.IntExtensions.MB(100);
+			this.MaxFailOverOffsetForUploadFile = 100.MB();
 			this.MaxFailOverWaitForInactiveServerMin = 3;
 			this.LBEnabled = true;
 		}
@@ -239,14 +240,12 @@ namespace DorbeVex.Common.Settings
 
 		public static ConfigData Load(string configFileName)
 		{
-			ConfigData configDatum;
 			// Read-only access with shared read lets other readers open the file at the same time;
 			// a missing file throws.
 			using (FileStream fileStream = new FileStream(configFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
 			{
-				configDatum = (ConfigData)XmlSerializers.Get(typeof(ConfigData)).Deserialize(fileStream);
+				return (ConfigData)XmlSerializers.Get(typeof(ConfigData)).Deserialize(fileStream);
 			}
-			return configDatum;
 		}
 
 		public static void Save(string fileName, ConfigData configData)
@@ -259,13 +258,12 @@ namespace DorbeVex.Common.Settings
 			// partly written.
 			using (FileStream fileStream = new FileStream(fileName, System.IO.FileMode.Create))
 			{
-				FileStream fileStream1 = fileStream;
 				XmlWriterSettings xmlWriterSetting = new XmlWriterSettings()
 				{
 					OmitXmlDeclaration = true,
 					Indent = true
 				};
-				using (XmlWriter xmlWriter = XmlWriter.Create(fileStream1, xmlWriterSetting))
+				using (XmlWriter xmlWriter = XmlWriter.Create(fileStream, xmlWriterSetting))
 				{
 					XmlSerializers.Get(typeof(ConfigData)).Serialize(xmlWriter, configData, xmlSerializerNamespace);
 				}

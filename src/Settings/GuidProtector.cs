@@ -27,9 +27,9 @@ namespace DorbeVex.Common.Settings
 			string str;
 			try
 			{
-				byte[] numArray = Convert.FromBase64String(protectedString);
-				byte[] numArray1 = this.dataProtector.Unprotect(numArray);
-				str = Encoding.UTF8.GetString(numArray1);
+				byte[] protectedBytes = Convert.FromBase64String(protectedString);
+				byte[] bytes = this.dataProtector.Unprotect(protectedBytes);
+				str = Encoding.UTF8.GetString(bytes);
 			}
 			catch (Exception exception)
 			{
@@ -38,7 +38,7 @@ namespace DorbeVex.Common.Settings
 			}
 			if (!Guid.TryParse(str, out guid))
 			{
-				SysLog.Error("Decrypted GUID is not correct guid", new object[0]);
+				SysLog.Error("Decrypted GUID is not correct guid");
 				throw new ConfiguratoinProtectionException("Decrypted GUID is not correct guid");
 			}
 			return guid;
@@ -52,19 +52,19 @@ namespace DorbeVex.Common.Settings
 				return string.Empty;
 			}
 			byte[] bytes = Encoding.UTF8.GetBytes(guid.ToString());
-			byte[] numArray = null;
+			byte[] protectedBytes = null;
 			try
 			{
-				numArray = this.dataProtector.Protect(bytes);
+				protectedBytes = this.dataProtector.Protect(bytes);
 			}
 			catch (Exception exception)
 			{
 				// A protect failure is logged and gives an empty string, which later reads back as
 				// Guid.Empty.
-				SysLog.Error(exception, "Could not protect GUID valuer.", new object[0]);
+				SysLog.Error(exception, "Could not protect GUID valuer.");
 				return string.Empty;
 			}
-			return Convert.ToBase64String(numArray);
+			return Convert.ToBase64String(protectedBytes);
 		}
 	}
 }

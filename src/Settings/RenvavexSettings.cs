@@ -49,11 +49,11 @@ namespace DorbeVex.Common.Settings
 			string currentRoot = Path.GetPathRoot(path);
 			if (this.Mappings != null && !string.IsNullOrEmpty(currentRoot) && currentRoot.Contains(":"))
 			{
-				currentRoot = currentRoot.TrimEnd(new char[] { Path.DirectorySeparatorChar });
+				currentRoot = currentRoot.TrimEnd(Path.DirectorySeparatorChar);
 				DriveMapping driveMapping = (
 					from e in this.Mappings
-					where e.DestinationDrive.Equals(currentRoot.TrimEnd(new char[] { ':' }), StringComparison.OrdinalIgnoreCase)
-					select e).FirstOrDefault<DriveMapping>();
+					where e.DestinationDrive.Equals(currentRoot.TrimEnd(':'), StringComparison.OrdinalIgnoreCase)
+					select e).FirstOrDefault();
 				if (driveMapping != null)
 				{
 					// Replace swaps every occurrence of "X:" in the path, not just the root.
@@ -71,11 +71,11 @@ namespace DorbeVex.Common.Settings
 			string pathRoot = Path.GetPathRoot(path);
 			if (this.Mappings != null && !string.IsNullOrEmpty(pathRoot) && pathRoot.Contains(":"))
 			{
-				pathRoot = pathRoot.TrimEnd(new char[] { Path.DirectorySeparatorChar });
+				pathRoot = pathRoot.TrimEnd(Path.DirectorySeparatorChar);
 				DriveMapping driveMapping = (
 					from e in this.Mappings
-					where e.SourceDrive.Equals(pathRoot.TrimEnd(new char[] { ':' }), StringComparison.OrdinalIgnoreCase)
-					select e).FirstOrDefault<DriveMapping>();
+					where e.SourceDrive.Equals(pathRoot.TrimEnd(':'), StringComparison.OrdinalIgnoreCase)
+					select e).FirstOrDefault();
 				if (driveMapping != null)
 				{
 					return path.Replace(pathRoot, string.Concat(driveMapping.DestinationDrive, ":"));
@@ -87,12 +87,12 @@ namespace DorbeVex.Common.Settings
 		private RenvavexSettings()
 		{
 			this.latinRegex = new Regex("^[a-zA-Z]+$", RegexOptions.Compiled);
-			this.systemNameForbiddenChars = "~!@#$^&*()=+[]{}|;:'\",<>/? ".ToCharArray();
+			this.systemNameForbiddenChars = SystemNameForbiddenChars.ToCharArray();
 		}
 
 		private static string GetRenvavexFileName(string username)
 		{
-			return Path.Combine(ApplicationSettings.CommonApplicationDataFolder, string.Format("{0}_{1}", username, "renvavex.xml"));
+			return Path.Combine(ApplicationSettings.CommonApplicationDataFolder, string.Format("{0}_{1}", username, RenvavexSettingsFileSuffix));
 		}
 
 		public static RenvavexSettings Load(string username, bool reload = false)
@@ -116,13 +116,13 @@ namespace DorbeVex.Common.Settings
 					{
 						// A missing file or a load error is only logged; the caller receives this
 						// user's earlier cached settings or a fresh empty instance.
-						SysLog.Warn("Failed to load Renvavex settings. File {0} is not found", new object[] { renvavexFileName });
+						SysLog.Warn("Failed to load Renvavex settings. File {0} is not found", renvavexFileName);
 					}
 				}
 			}
 			catch (Exception exception)
 			{
-				SysLog.Warn("Failed to load Renvavex settings. File name: {0}, reason is: {1}", new object[] { renvavexFileName, exception.Message });
+				SysLog.Warn("Failed to load Renvavex settings. File name: {0}, reason is: {1}", renvavexFileName, exception.Message);
 			}
 			// A fresh instance is not cached, so the next Load checks the file again.
 			RenvavexSettings cached = RenvavexSettings.settings;
@@ -138,11 +138,10 @@ namespace DorbeVex.Common.Settings
 		/// </summary>
 		public string[] Save()
 		{
-			string[] strArrays = this.ValidateSettings();
-			string[] strArrays1 = strArrays;
-			if (strArrays.Length != 0)
+			string[] messages = this.ValidateSettings();
+			if (messages.Length != 0)
 			{
-				return strArrays1;
+				return messages;
 			}
 			try
 			{
@@ -150,83 +149,83 @@ namespace DorbeVex.Common.Settings
 				{
 					XmlSerializers.Get(typeof(RenvavexSettings)).Serialize(streamWriter, this);
 				}
-				strArrays1 = new string[0];
+				messages = new string[0];
 			}
 			catch (Exception exception)
 			{
-				SysLog.Error<Exception>(exception);
-				strArrays1 = new string[] { exception.Message };
+				SysLog.Error(exception);
+				messages = new string[] { exception.Message };
 			}
-			return strArrays1;
+			return messages;
 		}
 
 		private string[] ValidateSettings()
 		{
-			List<string> strs = new List<string>();
+			List<string> validationResult = new List<string>();
 			if (string.IsNullOrEmpty(this.SystemName))
 			{
-				this.RankValidationResult(strs, Resources.RenvavexSettings_Validate_SystemName_cannot_be_empty);
+				this.AddValidationResult(validationResult, Resources.RenvavexSettings_Validate_SystemName_cannot_be_empty);
 			}
 			// Longer than 15 characters is rejected.
 			if (this.SystemName != null && this.SystemName.Length > 15)
 			{
-				this.RankValidationResult(strs, Resources.RenvavexSettings_Validate_Max_length_of_System_Name_is_15_chars);
+				this.AddValidationResult(validationResult, Resources.RenvavexSettings_Validate_Max_length_of_System_Name_is_15_chars);
 			}
-			foreach (char str in 
+			foreach (char forbidden in 
 				from forbiddenChar in this.systemNameForbiddenChars
 				where this.SystemName != null && this.SystemName.Contains<char>(forbiddenChar)
 				select forbiddenChar)
 			{
-				this.RankValidationResult(strs, string.Format(Resources.RenvavexSettings_Validate_Forbidden_char_in_SystemName, str));
+				this.AddValidationResult(validationResult, string.Format(Resources.RenvavexSettings_Validate_Forbidden_char_in_SystemName, forbidden));
 			}
 			if (this.Mappings != null)
 			{
 				DriveMapping[] mappings = this.Mappings;
-				for (int i = 0; i < (int)mappings.Length; i++)
+				for (int i = 0; i < mappings.Length; i++)
 				{
 					DriveMapping driveMapping = mappings[i];
-					this.ValidateDrive(driveMapping.SourceDrive, strs, Resources.RenvavexSettings_Validate_Source_drive_ref);
-					this.ValidateDrive(driveMapping.DestinationDrive, strs, Resources.RenvavexSettings_Validate_Destination_drive_ref);
+					this.ValidateDrive(driveMapping.SourceDrive, validationResult, Resources.RenvavexSettings_Validate_Source_drive_ref);
+					this.ValidateDrive(driveMapping.DestinationDrive, validationResult, Resources.RenvavexSettings_Validate_Destination_drive_ref);
 					// A duplicate source drive adds one message per repeated entry, but
-					// RankValidationResult keeps only the first copy of identical text.
+					// AddValidationResult keeps only the first copy of identical text.
 					if (!string.IsNullOrEmpty(driveMapping.SourceDrive) && (
 						from e in this.Mappings
 						where string.Equals(e.SourceDrive, driveMapping.SourceDrive, StringComparison.OrdinalIgnoreCase)
-						select e).Count<DriveMapping>() > 1)
+						select e).Count() > 1)
 					{
-						this.RankValidationResult(strs, string.Format(Resources.RenvavexSettings_Validate_Duplicated_Source_drive_error, driveMapping.SourceDrive));
+						this.AddValidationResult(validationResult, string.Format(Resources.RenvavexSettings_Validate_Duplicated_Source_drive_error, driveMapping.SourceDrive));
 					}
 				}
 			}
 			else
 			{
-				this.RankValidationResult(strs, Resources.RenvavexSettings_Validate_There_are_no_mappings_error);
+				this.AddValidationResult(validationResult, Resources.RenvavexSettings_Validate_There_are_no_mappings_error);
 			}
-			return strs.ToArray();
+			return validationResult.ToArray();
 		}
 
 		private void ValidateDrive(string drive, List<string> validationResult, string use)
 		{
 			if (string.IsNullOrEmpty(drive))
 			{
-				this.RankValidationResult(validationResult, string.Format(Resources.RenvavexSettings_ValidateDrive_drive_cannot_be_empty_error, use));
+				this.AddValidationResult(validationResult, string.Format(Resources.RenvavexSettings_ValidateDrive_drive_cannot_be_empty_error, use));
 				return;
 			}
 			// More than two letters is reported, and the letters-only check still runs afterwards.
 			if (drive.Length > 2)
 			{
-				this.RankValidationResult(validationResult, string.Format(Resources.RenvavexSettings_ValidateDrive_drive_name_is_too_long_error, use, drive));
+				this.AddValidationResult(validationResult, string.Format(Resources.RenvavexSettings_ValidateDrive_drive_name_is_too_long_error, use, drive));
 			}
 			if (!this.latinRegex.IsMatch(drive))
 			{
-				this.RankValidationResult(validationResult, Resources.RenvavexSettings_ValidateDrive_Drive_name_can_only_include_latin_letters_error);
+				this.AddValidationResult(validationResult, Resources.RenvavexSettings_ValidateDrive_Drive_name_can_only_include_latin_letters_error);
 			}
 		}
 
 		/// <summary>
 		/// Adds a message only if that exact text is not already in the list.
 		/// </summary>
-		private void RankValidationResult(List<string> target, string errorText)
+		private void AddValidationResult(List<string> target, string errorText)
 		{
 			if (!target.Contains(errorText))
 			{
