@@ -15,7 +15,7 @@ namespace DorbeVex.Common
 		/// </summary>
 		public static IDisposable Explicit(DateTime now)
 		{
-			dateTimeNow = new DateTimeNowImpl(now);
+			dateTimeNow = new FixedDateTimeNow(now);
 			// Dispose always restores the real clock, not any earlier fixed one, so nested
 			// overrides do not stack.
 			return new Closure(() => { dateTimeNow = new DateTimeNow(); });
@@ -50,13 +50,13 @@ namespace DorbeVex.Common
 		{
 			private readonly Action closure;
 
-			public Closure(Action p)
+			public Closure(Action action)
 			{
-				if (p == null)
+				if (action == null)
 				{
-					throw new ArgumentNullException("p");
+					throw new ArgumentNullException("action");
 				}
-				closure = p;
+				closure = action;
 			}
 
 			public void Dispose()
@@ -78,11 +78,11 @@ namespace DorbeVex.Common
 			}
 		}
 
-		private sealed class DateTimeNowImpl : IDateTimeNow
+		private sealed class FixedDateTimeNow : IDateTimeNow
 		{
 			private readonly DateTime now;
 
-			public DateTimeNowImpl(DateTime now)
+			public FixedDateTimeNow(DateTime now)
 			{
 				this.now = now;
 			}

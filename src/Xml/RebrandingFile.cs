@@ -59,12 +59,12 @@ namespace DorbeVex.Common.Xml
 				stringStream.Flush();
 				stringStream.Position = 0;
 
-				var doc1 = new XmlDocument();
+				var doc = new XmlDocument();
 				// A null resolver means no external DTDs or entities are fetched while loading.
-				doc1.XmlResolver = null;
-				doc1.Load(stringStream);
+				doc.XmlResolver = null;
+				doc.Load(stringStream);
 
-				return doc1;
+				return doc;
 			}
 		}
 
@@ -112,10 +112,10 @@ namespace DorbeVex.Common.Xml
 		/// </returns>
 		public override T GetValue<T>(string elementName)
 		{
-			string str;
+			string value;
 
 			// An unknown key yields default(T) without logging, unlike the base class.
-			if (!this.rebrandingElements.TryGetValue(elementName, out str))
+			if (!this.rebrandingElements.TryGetValue(elementName, out value))
 			{
 				return default(T);
 			}
@@ -124,11 +124,11 @@ namespace DorbeVex.Common.Xml
 			{
 				// A failed conversion is logged and also falls back to default(T), so callers
 				// cannot tell a bad value from a missing one.
-				return (T)Convert.ChangeType(str, typeof(T));
+				return (T)Convert.ChangeType(value, typeof(T));
 			}
 			catch (Exception e)
 			{
-				this.log.Error("Failed to convert value [{0}] to type [{1}] : {2}", str, typeof(T).Name, e.Message);
+				this.log.Error("Failed to convert value [{0}] to type [{1}] : {2}", value, typeof(T).Name, e.Message);
 			}
 
 			return default(T);
