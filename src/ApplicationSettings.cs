@@ -59,8 +59,7 @@ namespace DorbeVex.Common
         /// </summary>
         private static void ApplyLogSettings(ApplicationConfig appConfig)
         {
-            Type t = typeof (LogSettings);
-            PropertyInfo[] levelProperties = t.GetProperties().Where(pi => pi.PropertyType == typeof (bool)).ToArray();
+            PropertyInfo[] levelProperties = typeof (LogSettings).GetProperties().Where(pi => pi.PropertyType == typeof (bool)).ToArray();
             foreach (PropertyInfo pi in levelProperties)
             {
                 LogLevel logLevel = appConfig.GetEnumValue<LogLevel>(pi.Name);

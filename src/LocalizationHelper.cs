@@ -20,27 +20,25 @@ namespace DorbeVex.Common
 		/// </summary>
 		public static string GetLocalString(string resourceString, Type recourceType)
 		{
-			var originalString = resourceString;
-
 			CultureInfo culture = LocalizationManager.GetApplicationCulture();
 			PropertyInfo resourceManagerProperty = recourceType.GetProperty("ResourceManager");
 			var resourceManager = (ResourceManager)resourceManagerProperty.GetValue(null, null);
 			if (resourceManager == null)
 			{
 				SysLog.Error("Localized resource is unavailable (ResourceManager == null)");
-				return originalString;
+				return resourceString;
 			}
 			// The search uses the thread culture, which can differ from the culture of the result.
 			var resourceSet = resourceManager.GetResourceSet(Thread.CurrentThread.CurrentCulture, true, true);
 			if (resourceSet == null)
 			{
 				SysLog.Error("Localized resource is unavailable (ResourceSet == null)");
-				return originalString;
+				return resourceString;
 			}
-			var originalEntry = resourceSet.OfType<DictionaryEntry>().FirstOrDefault(x => x.Value.ToString() == originalString);
+			var originalEntry = resourceSet.OfType<DictionaryEntry>().FirstOrDefault(x => x.Value.ToString() == resourceString);
 			// When no entry matches, the input is returned unchanged.
 			if (originalEntry.Key == null)
-				return originalString;
+				return resourceString;
 			var originalKey = originalEntry.Key.ToString();
 			return resourceManager.GetString(originalKey, culture);
 		}

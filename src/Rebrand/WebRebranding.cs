@@ -227,8 +227,7 @@ namespace DorbeVex.Common.Rebrand
             {
                 using (System.Net.WebClient c = new System.Net.WebClient())
                 {
-                    string read = c.DownloadString(url);
-                    return new DorbeVex.Common.Xml.RebrandingFile(read, RebrandingProduct.PC, log);
+                    return new DorbeVex.Common.Xml.RebrandingFile(c.DownloadString(url), RebrandingProduct.PC, log);
                 }
             }
             catch (System.Net.WebException ex)

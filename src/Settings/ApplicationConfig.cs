@@ -79,12 +79,12 @@ namespace DorbeVex.Common.Settings
 			{
 				return false;
 			}
-			bool flag = false;
+			bool contains = false;
 			lock (ApplicationConfig.syncroot)
 			{
-				flag = this.config.ContainsKey(key);
+				contains = this.config.ContainsKey(key);
 			}
-			return flag;
+			return contains;
 		}
 
 		private static string ConvertToString(object value)
@@ -99,14 +99,14 @@ namespace DorbeVex.Common.Settings
 
 		protected internal bool GetBool(string key)
 		{
-			bool flag;
+			bool value;
 			// Unparsable or missing values give false; GetInt, GetInt64 and GetUInt64 give 0 the
 			// same way through TryParse.
-			if (!bool.TryParse(this[key], out flag))
+			if (!bool.TryParse(this[key], out value))
 			{
-				flag = false;
+				value = false;
 			}
-			return flag;
+			return value;
 		}
 
 		protected internal Color GetColor(string key)
